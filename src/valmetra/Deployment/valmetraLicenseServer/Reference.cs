@@ -1,5 +1,366 @@
 namespace valmetra.Deployment.valmetraLicenseServer {
     /// <remarks/>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.Web.Services.WebServiceBindingAttribute(Name="LicenseServerSoap", Namespace="http://tempuri.org/")]
+    public partial class LicenseServer : global::System.Web.Services.Protocols.SoapHttpClientProtocol {
+        
+        private global::System.Threading.SendOrPostCallback ListSoftwareUserExitsOperationCompleted;
+        
+        private global::System.Threading.SendOrPostCallback GetServerExtensionsOperationCompleted;
+        
+        private global::System.Threading.SendOrPostCallback ListBeispieldateienOperationCompleted;
+        
+        private global::System.Threading.SendOrPostCallback GetStandardReportsOperationCompleted;
+        
+        private global::System.Threading.SendOrPostCallback GetLicenseByKundeOperationCompleted;
+        
+        private global::System.Threading.SendOrPostCallback GetMaintenanceDateOperationCompleted;
+        
+        private global::System.Threading.SendOrPostCallback GetLatestSchemaDateOperationCompleted;
+        
+        private global::System.Threading.SendOrPostCallback GetLastTranslationDateOperationCompleted;
+        
+        private global::System.Threading.SendOrPostCallback GetTranslationShemaOperationCompleted;
+        
+        private global::System.Threading.SendOrPostCallback LoadInfoSheetsOperationCompleted;
+        
+        private global::System.Threading.SendOrPostCallback RegistryOnlineOperationCompleted;
+        
+        private global::System.Threading.SendOrPostCallback GetVersionsStatistikOperationCompleted;
+        
+        private global::System.Threading.SendOrPostCallback GetReleaseNotesInfoOperationCompleted;
+        
+        /// <remarks/>
+        public event ListSoftwareUserExitsCompletedEventHandler ListSoftwareUserExitsCompleted;
+        
+        /// <remarks/>
+        public event GetServerExtensionsCompletedEventHandler GetServerExtensionsCompleted;
+        
+        /// <remarks/>
+        public event ListBeispieldateienCompletedEventHandler ListBeispieldateienCompleted;
+        
+        /// <remarks/>
+        public event GetStandardReportsCompletedEventHandler GetStandardReportsCompleted;
+        
+        /// <remarks/>
+        public event GetLicenseByKundeCompletedEventHandler GetLicenseByKundeCompleted;
+        
+        /// <remarks/>
+        public event GetMaintenanceDateCompletedEventHandler GetMaintenanceDateCompleted;
+        
+        /// <remarks/>
+        public event GetLatestSchemaDateCompletedEventHandler GetLatestSchemaDateCompleted;
+        
+        /// <remarks/>
+        public event GetLastTranslationDateCompletedEventHandler GetLastTranslationDateCompleted;
+        
+        /// <remarks/>
+        public event GetTranslationShemaCompletedEventHandler GetTranslationShemaCompleted;
+        
+        /// <remarks/>
+        public event LoadInfoSheetsCompletedEventHandler LoadInfoSheetsCompleted;
+        
+        /// <remarks/>
+        public event RegistryOnlineCompletedEventHandler RegistryOnlineCompleted;
+        
+        /// <remarks/>
+        public event GetVersionsStatistikCompletedEventHandler GetVersionsStatistikCompleted;
+        
+        /// <remarks/>
+        public event GetReleaseNotesInfoCompletedEventHandler GetReleaseNotesInfoCompleted;
+        
+        /// <remarks/>
+        [global::System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ListSoftwareUserExits", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=global::System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=global::System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public ALNOVIOSoftware[] ListSoftwareUserExits() {
+            object[] results = this.Invoke("ListSoftwareUserExits", new object[0]);
+            return ((ALNOVIOSoftware[])(results[0]));
+        }
+        
+        /// <remarks/>
+        public void ListSoftwareUserExitsAsync(object userState) {
+            if ((this.ListSoftwareUserExitsOperationCompleted == null)) {
+                this.ListSoftwareUserExitsOperationCompleted = new global::System.Threading.SendOrPostCallback(this.OnListSoftwareUserExitsOperationCompleted);
+            }
+            this.InvokeAsync("ListSoftwareUserExits", new object[0], this.ListSoftwareUserExitsOperationCompleted, userState);
+        }
+        
+        private void OnListSoftwareUserExitsOperationCompleted(object arg) {
+            if ((this.ListSoftwareUserExitsCompleted != null)) {
+                global::System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((global::System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.ListSoftwareUserExitsCompleted(this, new ListSoftwareUserExitsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [global::System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetServerExtensions", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=global::System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=global::System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public ServerExtension[] GetServerExtensions() {
+            object[] results = this.Invoke("GetServerExtensions", new object[0]);
+            return ((ServerExtension[])(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetServerExtensionsAsync(object userState) {
+            if ((this.GetServerExtensionsOperationCompleted == null)) {
+                this.GetServerExtensionsOperationCompleted = new global::System.Threading.SendOrPostCallback(this.OnGetServerExtensionsOperationCompleted);
+            }
+            this.InvokeAsync("GetServerExtensions", new object[0], this.GetServerExtensionsOperationCompleted, userState);
+        }
+        
+        private void OnGetServerExtensionsOperationCompleted(object arg) {
+            if ((this.GetServerExtensionsCompleted != null)) {
+                global::System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((global::System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetServerExtensionsCompleted(this, new GetServerExtensionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [global::System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ListBeispieldateien", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=global::System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=global::System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public Beispieldateien[] ListBeispieldateien() {
+            object[] results = this.Invoke("ListBeispieldateien", new object[0]);
+            return ((Beispieldateien[])(results[0]));
+        }
+        
+        /// <remarks/>
+        public void ListBeispieldateienAsync(object userState) {
+            if ((this.ListBeispieldateienOperationCompleted == null)) {
+                this.ListBeispieldateienOperationCompleted = new global::System.Threading.SendOrPostCallback(this.OnListBeispieldateienOperationCompleted);
+            }
+            this.InvokeAsync("ListBeispieldateien", new object[0], this.ListBeispieldateienOperationCompleted, userState);
+        }
+        
+        private void OnListBeispieldateienOperationCompleted(object arg) {
+            if ((this.ListBeispieldateienCompleted != null)) {
+                global::System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((global::System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.ListBeispieldateienCompleted(this, new ListBeispieldateienCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [global::System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetStandardReports", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=global::System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=global::System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public StandardReport[] GetStandardReports() {
+            object[] results = this.Invoke("GetStandardReports", new object[0]);
+            return ((StandardReport[])(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetStandardReportsAsync(object userState) {
+            if ((this.GetStandardReportsOperationCompleted == null)) {
+                this.GetStandardReportsOperationCompleted = new global::System.Threading.SendOrPostCallback(this.OnGetStandardReportsOperationCompleted);
+            }
+            this.InvokeAsync("GetStandardReports", new object[0], this.GetStandardReportsOperationCompleted, userState);
+        }
+        
+        private void OnGetStandardReportsOperationCompleted(object arg) {
+            if ((this.GetStandardReportsCompleted != null)) {
+                global::System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((global::System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetStandardReportsCompleted(this, new GetStandardReportsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [global::System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetLicenseByKunde", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=global::System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=global::System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public License GetLicenseByKunde(string kunde) {
+            object[] results = this.Invoke("GetLicenseByKunde", new object[] {
+                        kunde});
+            return ((License)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetLicenseByKundeAsync(string kunde, object userState) {
+            if ((this.GetLicenseByKundeOperationCompleted == null)) {
+                this.GetLicenseByKundeOperationCompleted = new global::System.Threading.SendOrPostCallback(this.OnGetLicenseByKundeOperationCompleted);
+            }
+            this.InvokeAsync("GetLicenseByKunde", new object[] {
+                        kunde}, this.GetLicenseByKundeOperationCompleted, userState);
+        }
+        
+        private void OnGetLicenseByKundeOperationCompleted(object arg) {
+            if ((this.GetLicenseByKundeCompleted != null)) {
+                global::System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((global::System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetLicenseByKundeCompleted(this, new GetLicenseByKundeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [global::System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetMaintenanceDate", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=global::System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=global::System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.DateTime GetMaintenanceDate() {
+            object[] results = this.Invoke("GetMaintenanceDate", new object[0]);
+            return ((System.DateTime)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetMaintenanceDateAsync(object userState) {
+            if ((this.GetMaintenanceDateOperationCompleted == null)) {
+                this.GetMaintenanceDateOperationCompleted = new global::System.Threading.SendOrPostCallback(this.OnGetMaintenanceDateOperationCompleted);
+            }
+            this.InvokeAsync("GetMaintenanceDate", new object[0], this.GetMaintenanceDateOperationCompleted, userState);
+        }
+        
+        private void OnGetMaintenanceDateOperationCompleted(object arg) {
+            if ((this.GetMaintenanceDateCompleted != null)) {
+                global::System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((global::System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetMaintenanceDateCompleted(this, new GetMaintenanceDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [global::System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetLatestSchemaDate", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=global::System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=global::System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.DateTime GetLatestSchemaDate() {
+            object[] results = this.Invoke("GetLatestSchemaDate", new object[0]);
+            return ((System.DateTime)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetLatestSchemaDateAsync(object userState) {
+            if ((this.GetLatestSchemaDateOperationCompleted == null)) {
+                this.GetLatestSchemaDateOperationCompleted = new global::System.Threading.SendOrPostCallback(this.OnGetLatestSchemaDateOperationCompleted);
+            }
+            this.InvokeAsync("GetLatestSchemaDate", new object[0], this.GetLatestSchemaDateOperationCompleted, userState);
+        }
+        
+        private void OnGetLatestSchemaDateOperationCompleted(object arg) {
+            if ((this.GetLatestSchemaDateCompleted != null)) {
+                global::System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((global::System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetLatestSchemaDateCompleted(this, new GetLatestSchemaDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [global::System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetLastTranslationDate", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=global::System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=global::System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.DateTime GetLastTranslationDate() {
+            object[] results = this.Invoke("GetLastTranslationDate", new object[0]);
+            return ((System.DateTime)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetLastTranslationDateAsync(object userState) {
+            if ((this.GetLastTranslationDateOperationCompleted == null)) {
+                this.GetLastTranslationDateOperationCompleted = new global::System.Threading.SendOrPostCallback(this.OnGetLastTranslationDateOperationCompleted);
+            }
+            this.InvokeAsync("GetLastTranslationDate", new object[0], this.GetLastTranslationDateOperationCompleted, userState);
+        }
+        
+        private void OnGetLastTranslationDateOperationCompleted(object arg) {
+            if ((this.GetLastTranslationDateCompleted != null)) {
+                global::System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((global::System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetLastTranslationDateCompleted(this, new GetLastTranslationDateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [global::System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetTranslationShema", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=global::System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=global::System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public Translation GetTranslationShema() {
+            object[] results = this.Invoke("GetTranslationShema", new object[0]);
+            return ((Translation)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetTranslationShemaAsync(object userState) {
+            if ((this.GetTranslationShemaOperationCompleted == null)) {
+                this.GetTranslationShemaOperationCompleted = new global::System.Threading.SendOrPostCallback(this.OnGetTranslationShemaOperationCompleted);
+            }
+            this.InvokeAsync("GetTranslationShema", new object[0], this.GetTranslationShemaOperationCompleted, userState);
+        }
+        
+        private void OnGetTranslationShemaOperationCompleted(object arg) {
+            if ((this.GetTranslationShemaCompleted != null)) {
+                global::System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((global::System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetTranslationShemaCompleted(this, new GetTranslationShemaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [global::System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoadInfoSheets", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=global::System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=global::System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public OnlineInfoSheet[] LoadInfoSheets() {
+            object[] results = this.Invoke("LoadInfoSheets", new object[0]);
+            return ((OnlineInfoSheet[])(results[0]));
+        }
+        
+        /// <remarks/>
+        public void LoadInfoSheetsAsync(object userState) {
+            if ((this.LoadInfoSheetsOperationCompleted == null)) {
+                this.LoadInfoSheetsOperationCompleted = new global::System.Threading.SendOrPostCallback(this.OnLoadInfoSheetsOperationCompleted);
+            }
+            this.InvokeAsync("LoadInfoSheets", new object[0], this.LoadInfoSheetsOperationCompleted, userState);
+        }
+        
+        private void OnLoadInfoSheetsOperationCompleted(object arg) {
+            if ((this.LoadInfoSheetsCompleted != null)) {
+                global::System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((global::System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.LoadInfoSheetsCompleted(this, new LoadInfoSheetsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [global::System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/RegistryOnline", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=global::System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=global::System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public RegistryResult RegistryOnline() {
+            object[] results = this.Invoke("RegistryOnline", new object[0]);
+            return ((RegistryResult)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void RegistryOnlineAsync(object userState) {
+            if ((this.RegistryOnlineOperationCompleted == null)) {
+                this.RegistryOnlineOperationCompleted = new global::System.Threading.SendOrPostCallback(this.OnRegistryOnlineOperationCompleted);
+            }
+            this.InvokeAsync("RegistryOnline", new object[0], this.RegistryOnlineOperationCompleted, userState);
+        }
+        
+        private void OnRegistryOnlineOperationCompleted(object arg) {
+            if ((this.RegistryOnlineCompleted != null)) {
+                global::System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((global::System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.RegistryOnlineCompleted(this, new RegistryOnlineCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [global::System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetVersionsStatistik", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=global::System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=global::System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public StatistikInfo[] GetVersionsStatistik() {
+            object[] results = this.Invoke("GetVersionsStatistik", new object[0]);
+            return ((StatistikInfo[])(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetVersionsStatistikAsync(object userState) {
+            if ((this.GetVersionsStatistikOperationCompleted == null)) {
+                this.GetVersionsStatistikOperationCompleted = new global::System.Threading.SendOrPostCallback(this.OnGetVersionsStatistikOperationCompleted);
+            }
+            this.InvokeAsync("GetVersionsStatistik", new object[0], this.GetVersionsStatistikOperationCompleted, userState);
+        }
+        
+        private void OnGetVersionsStatistikOperationCompleted(object arg) {
+            if ((this.GetVersionsStatistikCompleted != null)) {
+                global::System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((global::System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetVersionsStatistikCompleted(this, new GetVersionsStatistikCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
+        [global::System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetReleaseNotesInfo", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=global::System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=global::System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public ReleaseNotesInfo GetReleaseNotesInfo() {
+            object[] results = this.Invoke("GetReleaseNotesInfo", new object[0]);
+            return ((ReleaseNotesInfo)(results[0]));
+        }
+        
+        /// <remarks/>
+        public void GetReleaseNotesInfoAsync(object userState) {
+            if ((this.GetReleaseNotesInfoOperationCompleted == null)) {
+                this.GetReleaseNotesInfoOperationCompleted = new global::System.Threading.SendOrPostCallback(this.OnGetReleaseNotesInfoOperationCompleted);
+            }
+            this.InvokeAsync("GetReleaseNotesInfo", new object[0], this.GetReleaseNotesInfoOperationCompleted, userState);
+        }
+        
+        private void OnGetReleaseNotesInfoOperationCompleted(object arg) {
+            if ((this.GetReleaseNotesInfoCompleted != null)) {
+                global::System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((global::System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetReleaseNotesInfoCompleted(this, new GetReleaseNotesInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+    }
+    
+    /// <remarks/>
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
     [global::System.SerializableAttribute()]
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -378,6 +739,10 @@ namespace valmetra.Deployment.valmetraLicenseServer {
     
     /// <remarks/>
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
+    public delegate void ListSoftwareUserExitsCompletedEventHandler(object sender, ListSoftwareUserExitsCompletedEventArgs e);
+    
+    /// <remarks/>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class ListSoftwareUserExitsCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
@@ -413,6 +778,10 @@ namespace valmetra.Deployment.valmetraLicenseServer {
     
     /// <remarks/>
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
+    public delegate void GetServerExtensionsCompletedEventHandler(object sender, GetServerExtensionsCompletedEventArgs e);
+    
+    /// <remarks/>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class GetServerExtensionsCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
@@ -437,6 +806,10 @@ namespace valmetra.Deployment.valmetraLicenseServer {
             }
         }
     }
+    
+    /// <remarks/>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
+    public delegate void ListBeispieldateienCompletedEventHandler(object sender, ListBeispieldateienCompletedEventArgs e);
     
     /// <remarks/>
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
@@ -466,6 +839,10 @@ namespace valmetra.Deployment.valmetraLicenseServer {
     
     /// <remarks/>
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
+    public delegate void GetStandardReportsCompletedEventHandler(object sender, GetStandardReportsCompletedEventArgs e);
+    
+    /// <remarks/>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class GetStandardReportsCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
@@ -489,6 +866,10 @@ namespace valmetra.Deployment.valmetraLicenseServer {
             }
         }
     }
+    
+    /// <remarks/>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
+    public delegate void GetLicenseByKundeCompletedEventHandler(object sender, GetLicenseByKundeCompletedEventArgs e);
     
     /// <remarks/>
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
@@ -519,6 +900,10 @@ namespace valmetra.Deployment.valmetraLicenseServer {
     
     /// <remarks/>
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
+    public delegate void GetMaintenanceDateCompletedEventHandler(object sender, GetMaintenanceDateCompletedEventArgs e);
+    
+    /// <remarks/>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class GetMaintenanceDateCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
@@ -543,6 +928,10 @@ namespace valmetra.Deployment.valmetraLicenseServer {
             }
         }
     }
+    
+    /// <remarks/>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
+    public delegate void GetLatestSchemaDateCompletedEventHandler(object sender, GetLatestSchemaDateCompletedEventArgs e);
     
     /// <remarks/>
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
@@ -573,6 +962,10 @@ namespace valmetra.Deployment.valmetraLicenseServer {
     
     /// <remarks/>
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
+    public delegate void GetLastTranslationDateCompletedEventHandler(object sender, GetLastTranslationDateCompletedEventArgs e);
+    
+    /// <remarks/>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class GetLastTranslationDateCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
@@ -597,6 +990,10 @@ namespace valmetra.Deployment.valmetraLicenseServer {
             }
         }
     }
+    
+    /// <remarks/>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
+    public delegate void GetTranslationShemaCompletedEventHandler(object sender, GetTranslationShemaCompletedEventArgs e);
     
     /// <remarks/>
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
@@ -627,6 +1024,10 @@ namespace valmetra.Deployment.valmetraLicenseServer {
     
     /// <remarks/>
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
+    public delegate void LoadInfoSheetsCompletedEventHandler(object sender, LoadInfoSheetsCompletedEventArgs e);
+    
+    /// <remarks/>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class LoadInfoSheetsCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
@@ -650,6 +1051,10 @@ namespace valmetra.Deployment.valmetraLicenseServer {
             }
         }
     }
+    
+    /// <remarks/>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
+    public delegate void RegistryOnlineCompletedEventHandler(object sender, RegistryOnlineCompletedEventArgs e);
     
     /// <remarks/>
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
@@ -679,6 +1084,10 @@ namespace valmetra.Deployment.valmetraLicenseServer {
     
     /// <remarks/>
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
+    public delegate void GetVersionsStatistikCompletedEventHandler(object sender, GetVersionsStatistikCompletedEventArgs e);
+    
+    /// <remarks/>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class GetVersionsStatistikCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
@@ -702,6 +1111,10 @@ namespace valmetra.Deployment.valmetraLicenseServer {
             }
         }
     }
+    
+    /// <remarks/>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
+    public delegate void GetReleaseNotesInfoCompletedEventHandler(object sender, GetReleaseNotesInfoCompletedEventArgs e);
     
     /// <remarks/>
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
