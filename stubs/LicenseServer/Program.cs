@@ -2,7 +2,7 @@
 // answers the web reference's SOAP calls from a store folder, <folder>/<TypeName>.xml each holding what
 // XmlSerializer writes for an array of that type. It reads the store at each call and always refuses
 // the licence calls with a SOAP fault.
-// Usage: mono LicenseServer.exe <prefix such as http://127.0.0.1:8080/> <store folder>
+// Usage: mono LicenseServer.exe <prefix such as http://localhost:8080/> <store folder>
 using System;
 using System.IO;
 using System.Linq;
@@ -18,7 +18,7 @@ namespace Stubs
 {
     public class LicenseServerStandIn
     {
-        private const string Ns = "http://tempuri.org/";
+        private const string Namespace = "http://tempuri.org/";
 
         public static void Main(string[] args)
         {
@@ -71,17 +71,17 @@ namespace Stubs
 
         private static void Answer(HttpListenerContext context, string store)
         {
-            string operation = context.Request.Headers["SOAPAction"].Trim('"').Substring(Ns.Length);
+            string operation = context.Request.Headers["SOAPAction"].Trim('"').Substring(Namespace.Length);
             StringBuilder body = new StringBuilder();
             try
             {
                 object result = Result(operation, store);
-                body.Append("<" + operation + "Response xmlns=\"" + Ns + "\">");
+                body.Append("<" + operation + "Response xmlns=\"" + Namespace + "\">");
                 if (result != null)
                 {
                     using (XmlWriter writer = XmlWriter.Create(body, new XmlWriterSettings { OmitXmlDeclaration = true }))
                     {
-                        new XmlSerializer(result.GetType(), new XmlRootAttribute(operation + "Result") { Namespace = Ns }).Serialize(writer, result);
+                        new XmlSerializer(result.GetType(), new XmlRootAttribute(operation + "Result") { Namespace = Namespace }).Serialize(writer, result);
                     }
                 }
                 body.Append("</" + operation + "Response>");
