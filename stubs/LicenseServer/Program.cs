@@ -41,9 +41,14 @@ namespace Stubs
             }) { IsBackground = true }.Start();
         }
 
+        private static string StoreFile<T>(string store)
+        {
+            return Path.Combine(store, typeof(T).Name + ".xml");
+        }
+
         private static T[] Load<T>(string store)
         {
-            string path = Path.Combine(store, typeof(T).Name + ".xml");
+            string path = StoreFile<T>(store);
             if (!File.Exists(path)) { return new T[0]; }
             using (FileStream file = File.OpenRead(path))
             {
@@ -64,7 +69,7 @@ namespace Stubs
                 case "GetTranslationShema": return Load<Translation>(store).FirstOrDefault();
                 case "GetReleaseNotesInfo": return Load<ReleaseNotesInfo>(store).FirstOrDefault();
                 case "GetLatestSchemaDate": return Load<ALNOVIOSoftware>(store).Max(s => s.DBUpdateDate);
-                case "GetLastTranslationDate": return File.GetLastWriteTime(Path.Combine(store, typeof(Translation).Name + ".xml"));
+                case "GetLastTranslationDate": return File.GetLastWriteTime(StoreFile<Translation>(store));
                 default: throw new UnauthorizedAccessException("The licence server refuses " + operation + ".");
             }
         }
