@@ -9,6 +9,7 @@ namespace Tests
         [Theory]
         [InlineData("hello")]
         [InlineData("Hello, World! 1 + 2 = 3?")]
+        [InlineData("Grüße, 東京")]
         public void EncryptThenDecryptGivesTheTextBack(string text)
         {
             string encrypted = ALNOVIOCrypt.Encrypt(text);

@@ -26,7 +26,7 @@ namespace Solvinia.Generator
                 mDes.Key = Md5Hash(mKey);
                 mDes.Mode = CipherMode.ECB;
 
-                byte[] buff = ASCIIEncoding.ASCII.GetBytes(stringToEncrypt);
+                byte[] buff = Encoding.UTF8.GetBytes(stringToEncrypt);
                 return Convert.ToBase64String(mDes.CreateEncryptor().TransformFinalBlock(buff, 0, buff.Length));
             }
             else { return stringToEncrypt; }
@@ -42,7 +42,7 @@ namespace Solvinia.Generator
                     mDes.Mode = CipherMode.ECB;
 
                     byte[] buff = Convert.FromBase64String(encryptedString);
-                    return ASCIIEncoding.ASCII.GetString(mDes.CreateDecryptor().TransformFinalBlock(buff, 0, buff.Length));
+                    return Encoding.UTF8.GetString(mDes.CreateDecryptor().TransformFinalBlock(buff, 0, buff.Length));
                 }
                 catch (Exception)
                 {
