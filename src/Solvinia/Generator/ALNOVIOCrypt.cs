@@ -27,7 +27,10 @@ namespace Solvinia.Generator
                 mDes.Mode = CipherMode.ECB;
 
                 byte[] buff = Encoding.UTF8.GetBytes(stringToEncrypt);
-                return Convert.ToBase64String(mDes.CreateEncryptor().TransformFinalBlock(buff, 0, buff.Length));
+                using (ICryptoTransform encryptor = mDes.CreateEncryptor())
+                {
+                    return Convert.ToBase64String(encryptor.TransformFinalBlock(buff, 0, buff.Length));
+                }
             }
             else { return stringToEncrypt; }
         }
@@ -42,7 +45,10 @@ namespace Solvinia.Generator
                     mDes.Mode = CipherMode.ECB;
 
                     byte[] buff = Convert.FromBase64String(encryptedString);
-                    return Encoding.UTF8.GetString(mDes.CreateDecryptor().TransformFinalBlock(buff, 0, buff.Length));
+                    using (ICryptoTransform decryptor = mDes.CreateDecryptor())
+                    {
+                        return Encoding.UTF8.GetString(decryptor.TransformFinalBlock(buff, 0, buff.Length));
+                    }
                 }
                 catch (Exception)
                 {
