@@ -36,7 +36,7 @@ namespace Tests
 
         private string Store<T>(params T[] records)
         {
-            string path = Path.Combine(store, typeof(T).Name + ".xml");
+            string path = LicenseServerStandIn.StoreFile<T>(store);
             using (FileStream file = File.Create(path))
             {
                 new XmlSerializer(typeof(T[])).Serialize(file, records);

@@ -41,7 +41,7 @@ namespace Stubs
             }) { IsBackground = true }.Start();
         }
 
-        private static string StoreFile<T>(string store)
+        public static string StoreFile<T>(string store)
         {
             return Path.Combine(store, typeof(T).Name + ".xml");
         }
